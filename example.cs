@@ -1,0 +1,3 @@
+#:project src/JalmeTra.Android.csproj
+new JalmeTra.Android.Resource();
+System.Console.WriteLine($"{Android.Runtime.ResourceIdManager.Updates} update");
